@@ -1,0 +1,204 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+using ConfigReader;
+
+namespace SWG_Merchant_Mail_Manager
+{
+    /// <summary>
+    /// Loads partner definitions from the vendor_*.* files and works out each partner's share of
+    /// the sales in m_lview1.
+    /// </summary>
+    public class clsPartners
+    {
+        ListView m_lview;
+        ListView m_lview1;
+        ListView m_lview2;
+        string m_appPath = System.IO.Directory.GetParent(Application.ExecutablePath).ToString();
+        
+        public clsPartners(ListView p_view, ListView p_view1, ListView p_view2)
+        {
+            m_lview = p_view;
+            m_lview1 = p_view1;
+            m_lview2 = p_view2;
+        }
+
+        public void getPartners()
+        {
+            DirectoryInfo dir = new DirectoryInfo(m_appPath);
+            if (dir.Exists)
+            {
+                // Every matching file is read as a config. A missing key comes back as "none",
+                // which then acts as a literal filter value.
+                FileInfo[] files = dir.GetFiles("vendor_*.*");
+                if (files.Length > 0)
+                {
+                    for (int i = 0; i < files.Length; i++)
+                    {
+                        clsCFG cfgval = new clsCFG((files[i].ToString()));
+                        string partnerstr = cfgval.getVal("Name");
+                        string oprtrstr = cfgval.getVal("Operator");
+                        string numberstr = cfgval.getVal("Number");
+                        string itemstr = cfgval.getVal("Item");
+                        string vendorstr = cfgval.getVal("Vendor");
+                        listPartners(partnerstr, oprtrstr, numberstr, itemstr, vendorstr);
+                        // Do Calc
+                        calcPartner(partnerstr, oprtrstr, numberstr, itemstr, vendorstr, m_lview1);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// "all" in vendor or item, in any case, turns that filter off. Other values are matched
+        /// case-sensitively as substrings of the location (4) or item (2) column.
+        /// </summary>
+        private void calcPartner(string partner, string oprtr, string number, string item, string vendor, ListView m_lview1)
+        {
+            int total = 0;
+            int items = 0;
+            for (int x = 0; x < m_lview1.Items.Count; x++)
+            {
+                if ((vendor.ToLower() == "all") && (item.ToLower() == "all"))
+                {
+                    ListViewItem myitem = m_lview1.Items[x];
+                    if (myitem.SubItems.Count > 1)
+                    {
+                        int credits = Convert.ToInt32(myitem.SubItems[3].Text);
+                        total = total + credits;
+                        // In the unfiltered case items becomes the full row count, including rows
+                        // the SubItems check skipped.
+                        items  = m_lview1.Items.Count;
+                    }
+                }
+                else if ((vendor.ToLower() == "all") && (item.ToLower() != "all"))
+                {
+                    ListViewItem myitem = m_lview1.Items[x];
+                    if (myitem.SubItems[2].Text.IndexOf(item) != -1)
+                    {
+                        int credits = Convert.ToInt32(myitem.SubItems[3].Text);
+                        total = total + credits;
+                        items++;
+                    }
+                }
+                else if ((vendor.ToLower() != "all") && (item.ToLower() == "all"))
+                {
+                    ListViewItem myitem = m_lview1.Items[x];
+                    if (myitem.SubItems[4].Text.IndexOf(vendor) != -1)
+                    {
+                        int credits = Convert.ToInt32(myitem.SubItems[3].Text);
+                        total = total + credits;
+                        items++;
+                    }
+                }
+                else if ((vendor.ToLower() != "all") && (item.ToLower() != "all"))
+                {
+                    ListViewItem myitem = m_lview1.Items[x];
+                    if ((myitem.SubItems[4].Text.IndexOf(vendor) != -1) && (myitem.SubItems[2].Text.IndexOf(item) != -1))
+                    {
+                        int credits = Convert.ToInt32(myitem.SubItems[3].Text);
+                        total = total + credits;
+                        items++;
+                    }
+                }
+            }
+
+            calcPartnersAdd(partner, items.ToString(), calcTotal(total, oprtr, Convert.ToDouble(number)).ToString());
+        }
+
+        /// <summary>
+        /// Applies the operator to the total. When the text holds several operator characters, the
+        /// last one checked wins (+ over - over / over *). No match gives 0. For example 12000 with
+        /// "/" and 4 gives 3000. Convert.ToInt32 rounds halves to even.
+        /// </summary>
+        private int calcTotal(int total, string oprtr, double num)
+        {
+            double retvalue = 0.0;
+            if (oprtr.IndexOf("*") != -1)
+            {
+                retvalue = total*num;
+            }
+            if (oprtr.IndexOf("/") != -1)
+            {
+                retvalue = total / num;
+            }
+            if (oprtr.IndexOf("-") != -1)
+            {
+                retvalue = total - num;
+            }
+            if (oprtr.IndexOf("+") != -1)
+            {
+                retvalue = total + num;
+            }
+            return Convert.ToInt32(retvalue);
+        }
+
+        private void calcPartnersAdd(string partner, string items, string total)
+        {
+            if (partner.Length > 0)
+            {
+                string[] foo = new string[3];
+                foo[0] = partner;
+                foo[1] = items;
+                foo[2] = total;
+                ListViewItem lvItem = new ListViewItem(foo);
+                m_lview2.Items.Add(lvItem);
+            }
+        }
+
+        /// <summary>
+        /// The display picks the first of * / - + that is present, while calcTotal lets the last
+        /// one win, so for mixed text the shown operator can differ from the one applied.
+        /// </summary>
+        public void listPartners(string partner, string oprtr, string number, string item, string vendor)
+        {
+            if (partner.Length > 0)
+            {
+                string[] foo = new string[5];
+                foo[0] = partner;
+                if (oprtr.IndexOf("*") != -1)
+                {
+                    foo[1] = "*";
+                }
+                else if (oprtr.IndexOf("/") != -1)
+                {
+                    foo[1] = "/";
+                }
+                else if (oprtr.IndexOf("-") != -1)
+                {
+                    foo[1] = "-";
+                }
+                else if (oprtr.IndexOf("+") != -1)
+                {
+                    foo[1] = "+";
+                }
+                else {
+                    foo[1] = oprtr;
+                }
+                foo[2] = number;
+                foo[3] = item;
+                foo[4] = vendor;
+                ListViewItem lvItem = new ListViewItem(foo);
+                m_lview.Items.Add(lvItem);
+            }
+        }
+
+        /// <summary>
+        /// Deletes vendor_&lt;vendor&gt;.cfg next to the executable after a Yes/No confirmation.
+        /// </summary>
+        public void remVendor(string vendor)
+        {
+            string result = MessageBox.Show( "Delete this vendor?", "Vendor Deletion", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1).ToString();
+            if (result == "Yes")
+            {
+                if (System.IO.File.Exists(m_appPath + "\\vendor_" + vendor + ".cfg"))
+                {
+                    System.IO.File.Delete(m_appPath + "\\vendor_" + vendor + ".cfg");
+                }
+                else {
+                    MessageBox.Show("Vendor does not exist!", "No Vendor to Delete");
+                }
+            }
+        }
+    }
+}
