@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace ConfigReader
 {
     /// <summary>
-    /// Reads and writes "key=value" lines in a file beside the executable.
+    /// Reads and writes "key=value" lines in a file beside the executable. Lines are written with
+    /// CRLF on every platform, because the reader splits on '\r'.
     /// </summary>
     public class clsCFG
     {
@@ -69,6 +70,7 @@ namespace ConfigReader
         public int writeCfgValues(string key, string val)
         {
             StreamWriter myfile = new StreamWriter(m_appPath + "\\" + m_cfgFile, true);
+            myfile.NewLine = "\r\n";
             myfile.WriteLine(key + "=" + val);
             myfile.Close();
             return 0;
@@ -87,6 +89,7 @@ namespace ConfigReader
             myfile.Close();
 
             StreamWriter myfilew = new StreamWriter(m_appPath + "\\" + m_cfgFile);
+            myfilew.NewLine = "\r\n";
 
             for (int i = 0; i < contents.Length; i++)
             {

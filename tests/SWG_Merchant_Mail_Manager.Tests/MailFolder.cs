@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SWG_Merchant_Mail_Manager.Tests
+{
+    /// <summary>
+    /// A temporary folder of CRLF mail files, and the lists the program fills from it.
+    /// </summary>
+    public class MailFolder : IDisposable
+    {
+        public string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        public ListView Sales = NewList();
+        public ListView Purchases = NewList();
+        public ComboBox FilterColumn = new ComboBox();
+        public TextBox FilterText = new TextBox();
+
+        public MailFolder()
+        {
+            Directory.CreateDirectory(Dir);
+            FilterColumn.Items.AddRange(new object[] { "Date", "Buyer", "Item", "Price", "Vendor", "Location" });
+            FilterText.Text = "Text to Filter";
+        }
+
+        public static ListView NewList()
+        {
+            ListView list = new ListView();
+            list.View = View.Details;
+            return list;
+        }
+
+        public void Write(string name, string subject, long time, params string[] body)
+        {
+            File.WriteAllText(Path.Combine(Dir, name + ".mail"),
+                "1\r\nauctioner\r\n" + subject + "\r\nTIMESTAMP: " + time + "\r\n" + string.Join("\r\n", body) + "\r\n");
+        }
+
+        /// <summary>A vendor sale at 12:00 UTC on day 1 of January 2006 onwards.</summary>
+        public void Sale(string name, int day, string item, string buyer, int price, string seller)
+        {
+            Write(name, "Vendor Sale Complete", 1136030400 + day * 86400L,
+                "Vendor: " + seller + " has sold " + item + " to " + buyer + " for " + price + " credits.",
+                "The sale took place at Theed.");
+        }
+
+        public void Load()
+        {
+            Sales.Items.Clear();
+            Purchases.Items.Clear();
+            new clsPopMain(Sales, Purchases, FilterColumn, FilterText).popRows(Dir);
+        }
+
+        public static string Row(ListViewItem item)
+        {
+            string[] cells = new string[item.SubItems.Count];
+            for (int i = 0; i < cells.Length; i++)
+            {
+                cells[i] = item.SubItems[i].Text;
+            }
+            return string.Join("|", cells);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Dir, true);
+        }
+    }
+}
