@@ -32,9 +32,24 @@ namespace SWG_Merchant_Mail_Manager
             this.listView1 = new System.Windows.Forms.ListView();
             this.tabPagePurchases = new System.Windows.Forms.TabPage();
             this.listView7 = new System.Windows.Forms.ListView();
+            this.tabPageTotals = new System.Windows.Forms.TabPage();
+            this.listView2 = new System.Windows.Forms.ListView();
+            this.tabPageVendors = new System.Windows.Forms.TabPage();
+            this.listView3 = new System.Windows.Forms.ListView();
+            this.tabPageCustomers = new System.Windows.Forms.TabPage();
+            this.listView4 = new System.Windows.Forms.ListView();
+            this.tabPageItems = new System.Windows.Forms.TabPage();
+            this.listView5 = new System.Windows.Forms.ListView();
+            this.tabPageDays = new System.Windows.Forms.TabPage();
+            this.listView6 = new System.Windows.Forms.ListView();
             this.tabControl1.SuspendLayout();
             this.tabPageSales.SuspendLayout();
             this.tabPagePurchases.SuspendLayout();
+            this.tabPageTotals.SuspendLayout();
+            this.tabPageVendors.SuspendLayout();
+            this.tabPageCustomers.SuspendLayout();
+            this.tabPageItems.SuspendLayout();
+            this.tabPageDays.SuspendLayout();
             this.SuspendLayout();
             // 
             // buttonFolder
@@ -85,6 +100,11 @@ namespace SWG_Merchant_Mail_Manager
             | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControl1.Controls.Add(this.tabPageSales);
             this.tabControl1.Controls.Add(this.tabPagePurchases);
+            this.tabControl1.Controls.Add(this.tabPageTotals);
+            this.tabControl1.Controls.Add(this.tabPageVendors);
+            this.tabControl1.Controls.Add(this.tabPageCustomers);
+            this.tabControl1.Controls.Add(this.tabPageItems);
+            this.tabControl1.Controls.Add(this.tabPageDays);
             this.tabControl1.Location = new System.Drawing.Point(12, 42);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
@@ -109,6 +129,7 @@ namespace SWG_Merchant_Mail_Manager
             this.listView1.FullRowSelect = true;
             this.listView1.Name = "listView1";
             this.listView1.View = System.Windows.Forms.View.Details;
+            this.listView1.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
             // 
             // tabPagePurchases
             // 
@@ -127,6 +148,93 @@ namespace SWG_Merchant_Mail_Manager
             this.listView7.FullRowSelect = true;
             this.listView7.Name = "listView7";
             this.listView7.View = System.Windows.Forms.View.Details;
+            this.listView7.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // tabPageTotals
+            // 
+            this.tabPageTotals.Controls.Add(this.listView2);
+            this.tabPageTotals.Name = "tabPageTotals";
+            this.tabPageTotals.Text = "Totals";
+            // 
+            // listView2
+            // 
+            this.listView2.Columns.Add("Total", 160);
+            this.listView2.Columns.Add("Value", 100);
+            this.listView2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listView2.FullRowSelect = true;
+            this.listView2.Name = "listView2";
+            this.listView2.View = System.Windows.Forms.View.Details;
+            this.listView2.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // tabPageVendors
+            // 
+            this.tabPageVendors.Controls.Add(this.listView3);
+            this.tabPageVendors.Name = "tabPageVendors";
+            this.tabPageVendors.Text = "Vendors";
+            // 
+            // listView3
+            // 
+            this.listView3.Columns.Add("Vendor", 160);
+            this.listView3.Columns.Add("Sales", 70);
+            this.listView3.Columns.Add("Credits", 90);
+            this.listView3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listView3.FullRowSelect = true;
+            this.listView3.Name = "listView3";
+            this.listView3.View = System.Windows.Forms.View.Details;
+            this.listView3.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // tabPageCustomers
+            // 
+            this.tabPageCustomers.Controls.Add(this.listView4);
+            this.tabPageCustomers.Name = "tabPageCustomers";
+            this.tabPageCustomers.Text = "Customers";
+            // 
+            // listView4
+            // 
+            this.listView4.Columns.Add("Customer", 160);
+            this.listView4.Columns.Add("Days", 60);
+            this.listView4.Columns.Add("Sales", 60);
+            this.listView4.Columns.Add("Credits", 90);
+            this.listView4.Columns.Add("Rating", 100);
+            this.listView4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listView4.FullRowSelect = true;
+            this.listView4.Name = "listView4";
+            this.listView4.View = System.Windows.Forms.View.Details;
+            this.listView4.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // tabPageItems
+            // 
+            this.tabPageItems.Controls.Add(this.listView5);
+            this.tabPageItems.Name = "tabPageItems";
+            this.tabPageItems.Text = "Items";
+            // 
+            // listView5
+            // 
+            this.listView5.Columns.Add("Item", 200);
+            this.listView5.Columns.Add("Sold", 60);
+            this.listView5.Columns.Add("Credits", 90);
+            this.listView5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listView5.FullRowSelect = true;
+            this.listView5.Name = "listView5";
+            this.listView5.View = System.Windows.Forms.View.Details;
+            this.listView5.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // tabPageDays
+            // 
+            this.tabPageDays.Controls.Add(this.listView6);
+            this.tabPageDays.Name = "tabPageDays";
+            this.tabPageDays.Text = "Days";
+            // 
+            // listView6
+            // 
+            this.listView6.Columns.Add("Date", 180);
+            this.listView6.Columns.Add("Sales", 70);
+            this.listView6.Columns.Add("Credits", 90);
+            this.listView6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listView6.FullRowSelect = true;
+            this.listView6.Name = "listView6";
+            this.listView6.View = System.Windows.Forms.View.Details;
+            this.listView6.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
             // 
             // frmMain
             // 
@@ -144,6 +252,11 @@ namespace SWG_Merchant_Mail_Manager
             this.tabControl1.ResumeLayout(false);
             this.tabPageSales.ResumeLayout(false);
             this.tabPagePurchases.ResumeLayout(false);
+            this.tabPageTotals.ResumeLayout(false);
+            this.tabPageVendors.ResumeLayout(false);
+            this.tabPageCustomers.ResumeLayout(false);
+            this.tabPageItems.ResumeLayout(false);
+            this.tabPageDays.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -159,5 +272,15 @@ namespace SWG_Merchant_Mail_Manager
         private System.Windows.Forms.ListView listView1;
         private System.Windows.Forms.TabPage tabPagePurchases;
         private System.Windows.Forms.ListView listView7;
+        private System.Windows.Forms.TabPage tabPageTotals;
+        private System.Windows.Forms.ListView listView2;
+        private System.Windows.Forms.TabPage tabPageVendors;
+        private System.Windows.Forms.ListView listView3;
+        private System.Windows.Forms.TabPage tabPageCustomers;
+        private System.Windows.Forms.ListView listView4;
+        private System.Windows.Forms.TabPage tabPageItems;
+        private System.Windows.Forms.ListView listView5;
+        private System.Windows.Forms.TabPage tabPageDays;
+        private System.Windows.Forms.ListView listView6;
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ConfigReader;
+using Sorter;
 
 namespace SWG_Merchant_Mail_Manager
 {
@@ -15,6 +16,15 @@ namespace SWG_Merchant_Mail_Manager
         public frmMain()
         {
             InitializeComponent();
+            // Each list's Tag holds its column types for clsSorter.
+            string d = "System.DateTime", s = "System.String", n = "System.Int32";
+            listView1.Tag = new string[] { d, s, s, n, s, s };
+            listView2.Tag = new string[] { s, n };
+            listView3.Tag = new string[] { s, n, n };
+            listView4.Tag = new string[] { s, n, n, n, s };
+            listView5.Tag = new string[] { s, n, n };
+            listView6.Tag = new string[] { d, n, n };
+            listView7.Tag = new string[] { d, s, s, n, s };
         }
 
         private void frmMain_Load(object sender, EventArgs e)
@@ -33,6 +43,45 @@ namespace SWG_Merchant_Mail_Manager
             listView7.Items.Clear();
             clsPopMain pop = new clsPopMain(listView1, listView7, comboBox1, textBox1);
             pop.popRows(m_mailDir);
+
+            listView2.Items.Clear();
+            listView3.Items.Clear();
+            listView4.Items.Clear();
+            listView5.Items.Clear();
+            listView6.Items.Clear();
+            clsCalcs calcs = new clsCalcs(listView1, listView2, listView3, listView4, listView5, listView6);
+            calcs.baseUniques(1, "Customers:");
+            calcs.baseUniques(2, "Items:");
+            calcs.baseUniques(4, "Vendors:");
+            calcs.baseUniques(0, "Days:");
+            calcs.soldTotal();
+            calcs.calcVendors(4);
+            calcs.calcCusts(1);
+            calcs.calcItems(2);
+            calcs.calcDates(0);
+        }
+
+        /// <summary>
+        /// Sorts any list by the clicked column: ascending first, then descending on the next
+        /// click of the same header, which keeps the last order in its Tag.
+        /// </summary>
+        private void listView_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            ListView lView = (ListView)sender;
+            ColumnHeader header = lView.Columns[e.Column];
+            string order = "ASC";
+            if ((string)header.Tag == "ASC")
+            {
+                order = "DESC";
+            }
+            header.Tag = order;
+            string dFormat = "yyyy-MM-dd hh:mm tt";
+            if (lView == listView6)
+            {
+                dFormat = "dddd, MMM d yyyy";
+            }
+            clsSorter sorter = new clsSorter();
+            sorter.Sort(lView, order, (string[])lView.Tag, header.Text, dFormat);
         }
 
         private void buttonFolder_Click(object sender, EventArgs e)

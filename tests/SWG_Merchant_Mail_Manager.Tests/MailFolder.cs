@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,7 +9,8 @@ using Xunit;
 namespace SWG_Merchant_Mail_Manager.Tests
 {
     /// <summary>
-    /// A temporary folder of CRLF mail files, and the lists the program fills from it.
+    /// A temporary folder of CRLF mail files, and the lists the program fills from it, or the
+    /// main window started with settings.cfg naming it.
     /// </summary>
     public class MailFolder : IDisposable
     {
@@ -17,6 +19,7 @@ namespace SWG_Merchant_Mail_Manager.Tests
         public ListView Purchases = NewList();
         public ComboBox FilterColumn = new ComboBox();
         public TextBox FilterText = new TextBox();
+        public frmMain Window;
 
         public MailFolder()
         {
@@ -63,8 +66,36 @@ namespace SWG_Merchant_Mail_Manager.Tests
             return string.Join("|", cells);
         }
 
+        public static string BesideExecutable(string name)
+        {
+            return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), name);
+        }
+
+        public frmMain Open()
+        {
+            File.WriteAllText(BesideExecutable("settings.cfg"), "MailDir=" + Dir + "\r\n");
+            Window = new frmMain();
+            Window.Show();
+            return Window;
+        }
+
+        public T Find<T>(string name) where T : Control
+        {
+            return (T)Window.Controls.Find(name, true)[0];
+        }
+
+        public string[] Rows(string listName)
+        {
+            return Find<ListView>(listName).Items.Cast<ListViewItem>().Select(Row).ToArray();
+        }
+
         public void Dispose()
         {
+            if (Window != null)
+            {
+                Window.Dispose();
+                File.Delete(BesideExecutable("settings.cfg"));
+            }
             Directory.Delete(Dir, true);
         }
     }

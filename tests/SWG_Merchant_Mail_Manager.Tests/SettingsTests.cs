@@ -7,41 +7,23 @@ namespace SWG_Merchant_Mail_Manager.Tests
 {
     public class SettingsTests
     {
-        static string BesideExecutable(string name)
-        {
-            return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), name);
-        }
-
         [Fact]
         public void MainWindowLoadsTheFolderNamedInTheSettings()
         {
-            string settings = BesideExecutable("settings.cfg");
             using (MailFolder mail = new MailFolder())
             {
                 mail.Sale("a", 1, "a Chair", "Alice Smith", 12000, "Shop Droid");
-                File.WriteAllText(settings, "MailDir=" + mail.Dir + "\r\n");
-                try
-                {
-                    using (frmMain form = new frmMain())
-                    {
-                        form.Show();
-                        ListView sales = (ListView)form.Controls.Find("listView1", true)[0];
-                        Assert.Equal("Alice Smith", sales.Items[0].SubItems[1].Text);
-                        ((Button)form.Controls.Find("buttonRefresh", true)[0]).PerformClick();
-                        Assert.Single(sales.Items);
-                    }
-                }
-                finally
-                {
-                    File.Delete(settings);
-                }
+                mail.Open();
+                Assert.Equal("Alice Smith", mail.Find<ListView>("listView1").Items[0].SubItems[1].Text);
+                mail.Find<Button>("buttonRefresh").PerformClick();
+                Assert.Single(mail.Find<ListView>("listView1").Items);
             }
         }
 
         [Fact]
         public void CfgReadsAppendsAndReplaces()
         {
-            string path = BesideExecutable("test_settings.cfg");
+            string path = MailFolder.BesideExecutable("test_settings.cfg");
             try
             {
                 clsCFG cfg = new clsCFG("test_settings.cfg");
