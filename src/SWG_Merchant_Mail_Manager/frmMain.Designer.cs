@@ -42,6 +42,16 @@ namespace SWG_Merchant_Mail_Manager
             this.listView5 = new System.Windows.Forms.ListView();
             this.tabPageDays = new System.Windows.Forms.TabPage();
             this.listView6 = new System.Windows.Forms.ListView();
+            this.tabPageMailing = new System.Windows.Forms.TabPage();
+            this.buttonAllCustomers = new System.Windows.Forms.Button();
+            this.labelVisits = new System.Windows.Forms.Label();
+            this.numericMinVisits = new System.Windows.Forms.NumericUpDown();
+            this.numericMaxVisits = new System.Windows.Forms.NumericUpDown();
+            this.labelCredits = new System.Windows.Forms.Label();
+            this.numericMinCredits = new System.Windows.Forms.NumericUpDown();
+            this.numericMaxCredits = new System.Windows.Forms.NumericUpDown();
+            this.buttonFilterCustomers = new System.Windows.Forms.Button();
+            this.textBoxCustomers = new System.Windows.Forms.TextBox();
             this.tabControl1.SuspendLayout();
             this.tabPageSales.SuspendLayout();
             this.tabPagePurchases.SuspendLayout();
@@ -50,6 +60,11 @@ namespace SWG_Merchant_Mail_Manager
             this.tabPageCustomers.SuspendLayout();
             this.tabPageItems.SuspendLayout();
             this.tabPageDays.SuspendLayout();
+            this.tabPageMailing.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericMinVisits)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericMaxVisits)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericMinCredits)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericMaxCredits)).BeginInit();
             this.SuspendLayout();
             // 
             // buttonFolder
@@ -105,6 +120,7 @@ namespace SWG_Merchant_Mail_Manager
             this.tabControl1.Controls.Add(this.tabPageCustomers);
             this.tabControl1.Controls.Add(this.tabPageItems);
             this.tabControl1.Controls.Add(this.tabPageDays);
+            this.tabControl1.Controls.Add(this.tabPageMailing);
             this.tabControl1.Location = new System.Drawing.Point(12, 42);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
@@ -236,6 +252,97 @@ namespace SWG_Merchant_Mail_Manager
             this.listView6.View = System.Windows.Forms.View.Details;
             this.listView6.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
             // 
+            // tabPageMailing
+            // 
+            this.tabPageMailing.Controls.Add(this.buttonAllCustomers);
+            this.tabPageMailing.Controls.Add(this.labelVisits);
+            this.tabPageMailing.Controls.Add(this.numericMinVisits);
+            this.tabPageMailing.Controls.Add(this.numericMaxVisits);
+            this.tabPageMailing.Controls.Add(this.labelCredits);
+            this.tabPageMailing.Controls.Add(this.numericMinCredits);
+            this.tabPageMailing.Controls.Add(this.numericMaxCredits);
+            this.tabPageMailing.Controls.Add(this.buttonFilterCustomers);
+            this.tabPageMailing.Controls.Add(this.textBoxCustomers);
+            this.tabPageMailing.Name = "tabPageMailing";
+            this.tabPageMailing.Text = "Mailing Lists";
+            // 
+            // buttonAllCustomers
+            // 
+            this.buttonAllCustomers.Location = new System.Drawing.Point(6, 6);
+            this.buttonAllCustomers.Name = "buttonAllCustomers";
+            this.buttonAllCustomers.Size = new System.Drawing.Size(189, 23);
+            this.buttonAllCustomers.Text = "All Customers";
+            this.buttonAllCustomers.Click += new System.EventHandler(this.buttonAllCustomers_Click);
+            // 
+            // labelVisits
+            // 
+            this.labelVisits.Location = new System.Drawing.Point(6, 40);
+            this.labelVisits.Name = "labelVisits";
+            this.labelVisits.Size = new System.Drawing.Size(90, 13);
+            this.labelVisits.Text = "Visit rating:";
+            // 
+            // labelCredits
+            // 
+            this.labelCredits.Location = new System.Drawing.Point(6, 66);
+            this.labelCredits.Name = "labelCredits";
+            this.labelCredits.Size = new System.Drawing.Size(90, 13);
+            this.labelCredits.Text = "Credit rating:";
+            // 
+            // numericMinVisits
+            // 
+            this.numericMinVisits.Location = new System.Drawing.Point(100, 38);
+            this.numericMinVisits.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            this.numericMinVisits.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numericMinVisits.Name = "numericMinVisits";
+            this.numericMinVisits.Size = new System.Drawing.Size(45, 20);
+            this.numericMinVisits.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            // 
+            // numericMaxVisits
+            // 
+            this.numericMaxVisits.Location = new System.Drawing.Point(150, 38);
+            this.numericMaxVisits.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            this.numericMaxVisits.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numericMaxVisits.Name = "numericMaxVisits";
+            this.numericMaxVisits.Size = new System.Drawing.Size(45, 20);
+            this.numericMaxVisits.Value = new decimal(new int[] { 5, 0, 0, 0 });
+            // 
+            // numericMinCredits
+            // 
+            this.numericMinCredits.Location = new System.Drawing.Point(100, 64);
+            this.numericMinCredits.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            this.numericMinCredits.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numericMinCredits.Name = "numericMinCredits";
+            this.numericMinCredits.Size = new System.Drawing.Size(45, 20);
+            this.numericMinCredits.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            // 
+            // numericMaxCredits
+            // 
+            this.numericMaxCredits.Location = new System.Drawing.Point(150, 64);
+            this.numericMaxCredits.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+            this.numericMaxCredits.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numericMaxCredits.Name = "numericMaxCredits";
+            this.numericMaxCredits.Size = new System.Drawing.Size(45, 20);
+            this.numericMaxCredits.Value = new decimal(new int[] { 5, 0, 0, 0 });
+            // 
+            // buttonFilterCustomers
+            // 
+            this.buttonFilterCustomers.Location = new System.Drawing.Point(6, 92);
+            this.buttonFilterCustomers.Name = "buttonFilterCustomers";
+            this.buttonFilterCustomers.Size = new System.Drawing.Size(189, 23);
+            this.buttonFilterCustomers.Text = "Filtered List";
+            this.buttonFilterCustomers.Click += new System.EventHandler(this.buttonFilterCustomers_Click);
+            // 
+            // textBoxCustomers
+            // 
+            this.textBoxCustomers.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.textBoxCustomers.Location = new System.Drawing.Point(210, 6);
+            this.textBoxCustomers.Multiline = true;
+            this.textBoxCustomers.Name = "textBoxCustomers";
+            this.textBoxCustomers.ReadOnly = true;
+            this.textBoxCustomers.Size = new System.Drawing.Size(530, 470);
+            // 
             // frmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -257,6 +364,12 @@ namespace SWG_Merchant_Mail_Manager
             this.tabPageCustomers.ResumeLayout(false);
             this.tabPageItems.ResumeLayout(false);
             this.tabPageDays.ResumeLayout(false);
+            this.tabPageMailing.ResumeLayout(false);
+            this.tabPageMailing.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericMinVisits)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericMaxVisits)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericMinCredits)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericMaxCredits)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -282,5 +395,15 @@ namespace SWG_Merchant_Mail_Manager
         private System.Windows.Forms.ListView listView5;
         private System.Windows.Forms.TabPage tabPageDays;
         private System.Windows.Forms.ListView listView6;
+        private System.Windows.Forms.TabPage tabPageMailing;
+        private System.Windows.Forms.Button buttonAllCustomers;
+        private System.Windows.Forms.Label labelVisits;
+        private System.Windows.Forms.NumericUpDown numericMinVisits;
+        private System.Windows.Forms.NumericUpDown numericMaxVisits;
+        private System.Windows.Forms.Label labelCredits;
+        private System.Windows.Forms.NumericUpDown numericMinCredits;
+        private System.Windows.Forms.NumericUpDown numericMaxCredits;
+        private System.Windows.Forms.Button buttonFilterCustomers;
+        private System.Windows.Forms.TextBox textBoxCustomers;
     }
 }

@@ -108,5 +108,18 @@ namespace SWG_Merchant_Mail_Manager
         {
             refreshLists();
         }
+
+        private void buttonAllCustomers_Click(object sender, EventArgs e)
+        {
+            clsCustLists custs = new clsCustLists(listView1);
+            textBoxCustomers.Text = custs.buildList();
+        }
+
+        private void buttonFilterCustomers_Click(object sender, EventArgs e)
+        {
+            clsCustLists custs = new clsCustLists(listView1);
+            textBoxCustomers.Text = custs.custFilter((int)numericMinVisits.Value, (int)numericMaxVisits.Value,
+                (int)numericMinCredits.Value, (int)numericMaxCredits.Value);
+        }
     }
 }

@@ -79,9 +79,15 @@ namespace SWG_Merchant_Mail_Manager.Tests
             return Window;
         }
 
+        /// <summary>Finds a control of the window and brings its tab to the front, so it can be clicked.</summary>
         public T Find<T>(string name) where T : Control
         {
-            return (T)Window.Controls.Find(name, true)[0];
+            T control = (T)Window.Controls.Find(name, true)[0];
+            if (control.Parent is TabPage)
+            {
+                Find<TabControl>("tabControl1").SelectedTab = (TabPage)control.Parent;
+            }
+            return control;
         }
 
         public string[] Rows(string listName)
