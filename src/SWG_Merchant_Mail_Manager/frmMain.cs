@@ -41,8 +41,12 @@ namespace SWG_Merchant_Mail_Manager
         {
             listView1.Items.Clear();
             listView7.Items.Clear();
-            clsPopMain pop = new clsPopMain(listView1, listView7, comboBox1, textBox1);
-            pop.popRows(m_mailDir);
+            // No folder is chosen before the first start.
+            if (m_mailDir.Length > 0)
+            {
+                clsPopMain pop = new clsPopMain(listView1, listView7, comboBox1, textBox1);
+                pop.popRows(m_mailDir);
+            }
 
             listView2.Items.Clear();
             listView3.Items.Clear();
