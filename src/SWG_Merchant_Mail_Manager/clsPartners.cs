@@ -35,7 +35,7 @@ namespace SWG_Merchant_Mail_Manager
                 {
                     for (int i = 0; i < files.Length; i++)
                     {
-                        clsCFG cfgval = new clsCFG((files[i].ToString()));
+                        clsCFG cfgval = new clsCFG(files[i].Name);
                         string partnerstr = cfgval.getVal("Name");
                         string oprtrstr = cfgval.getVal("Operator");
                         string numberstr = cfgval.getVal("Number");

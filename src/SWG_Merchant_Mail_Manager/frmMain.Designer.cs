@@ -52,6 +52,17 @@ namespace SWG_Merchant_Mail_Manager
             this.numericMaxCredits = new System.Windows.Forms.NumericUpDown();
             this.buttonFilterCustomers = new System.Windows.Forms.Button();
             this.textBoxCustomers = new System.Windows.Forms.TextBox();
+            this.tabPagePartners = new System.Windows.Forms.TabPage();
+            this.labelPartner = new System.Windows.Forms.Label();
+            this.textBoxPartnerName = new System.Windows.Forms.TextBox();
+            this.comboBoxOperator = new System.Windows.Forms.ComboBox();
+            this.numericNumber = new System.Windows.Forms.NumericUpDown();
+            this.textBoxItem = new System.Windows.Forms.TextBox();
+            this.textBoxVendor = new System.Windows.Forms.TextBox();
+            this.buttonAddPartner = new System.Windows.Forms.Button();
+            this.buttonRemovePartner = new System.Windows.Forms.Button();
+            this.listViewPartners = new System.Windows.Forms.ListView();
+            this.listViewShares = new System.Windows.Forms.ListView();
             this.tabControl1.SuspendLayout();
             this.tabPageSales.SuspendLayout();
             this.tabPagePurchases.SuspendLayout();
@@ -61,6 +72,8 @@ namespace SWG_Merchant_Mail_Manager
             this.tabPageItems.SuspendLayout();
             this.tabPageDays.SuspendLayout();
             this.tabPageMailing.SuspendLayout();
+            this.tabPagePartners.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericNumber)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericMinVisits)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericMaxVisits)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericMinCredits)).BeginInit();
@@ -121,6 +134,7 @@ namespace SWG_Merchant_Mail_Manager
             this.tabControl1.Controls.Add(this.tabPageItems);
             this.tabControl1.Controls.Add(this.tabPageDays);
             this.tabControl1.Controls.Add(this.tabPageMailing);
+            this.tabControl1.Controls.Add(this.tabPagePartners);
             this.tabControl1.Location = new System.Drawing.Point(12, 42);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
@@ -343,6 +357,115 @@ namespace SWG_Merchant_Mail_Manager
             this.textBoxCustomers.ReadOnly = true;
             this.textBoxCustomers.Size = new System.Drawing.Size(530, 470);
             // 
+            // tabPagePartners
+            // 
+            this.tabPagePartners.Controls.Add(this.labelPartner);
+            this.tabPagePartners.Controls.Add(this.textBoxPartnerName);
+            this.tabPagePartners.Controls.Add(this.comboBoxOperator);
+            this.tabPagePartners.Controls.Add(this.numericNumber);
+            this.tabPagePartners.Controls.Add(this.textBoxItem);
+            this.tabPagePartners.Controls.Add(this.textBoxVendor);
+            this.tabPagePartners.Controls.Add(this.buttonAddPartner);
+            this.tabPagePartners.Controls.Add(this.buttonRemovePartner);
+            this.tabPagePartners.Controls.Add(this.listViewPartners);
+            this.tabPagePartners.Controls.Add(this.listViewShares);
+            this.tabPagePartners.Name = "tabPagePartners";
+            this.tabPagePartners.Text = "Partners";
+            // 
+            // labelPartner
+            // 
+            this.labelPartner.Location = new System.Drawing.Point(6, 6);
+            this.labelPartner.Name = "labelPartner";
+            this.labelPartner.Size = new System.Drawing.Size(500, 13);
+            this.labelPartner.Text = "Name, operator, number, item text and vendor text (all: every item or vendor):";
+            // 
+            // textBoxPartnerName
+            // 
+            this.textBoxPartnerName.Location = new System.Drawing.Point(6, 24);
+            this.textBoxPartnerName.Name = "textBoxPartnerName";
+            this.textBoxPartnerName.Size = new System.Drawing.Size(100, 20);
+            // 
+            // comboBoxOperator
+            // 
+            this.comboBoxOperator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxOperator.Items.AddRange(new object[] {
+            "*",
+            "/",
+            "-",
+            "+"});
+            this.comboBoxOperator.Location = new System.Drawing.Point(112, 24);
+            this.comboBoxOperator.Name = "comboBoxOperator";
+            this.comboBoxOperator.Size = new System.Drawing.Size(45, 20);
+            // 
+            // numericNumber
+            // 
+            this.numericNumber.DecimalPlaces = 2;
+            this.numericNumber.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
+            this.numericNumber.Location = new System.Drawing.Point(163, 24);
+            this.numericNumber.Name = "numericNumber";
+            this.numericNumber.Size = new System.Drawing.Size(80, 20);
+            this.numericNumber.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            // 
+            // textBoxItem
+            // 
+            this.textBoxItem.Location = new System.Drawing.Point(249, 24);
+            this.textBoxItem.Name = "textBoxItem";
+            this.textBoxItem.Size = new System.Drawing.Size(110, 20);
+            this.textBoxItem.Text = "all";
+            // 
+            // textBoxVendor
+            // 
+            this.textBoxVendor.Location = new System.Drawing.Point(365, 24);
+            this.textBoxVendor.Name = "textBoxVendor";
+            this.textBoxVendor.Size = new System.Drawing.Size(110, 20);
+            this.textBoxVendor.Text = "all";
+            // 
+            // buttonAddPartner
+            // 
+            this.buttonAddPartner.Location = new System.Drawing.Point(481, 22);
+            this.buttonAddPartner.Name = "buttonAddPartner";
+            this.buttonAddPartner.Size = new System.Drawing.Size(75, 23);
+            this.buttonAddPartner.Text = "Add";
+            this.buttonAddPartner.Click += new System.EventHandler(this.buttonAddPartner_Click);
+            // 
+            // buttonRemovePartner
+            // 
+            this.buttonRemovePartner.Location = new System.Drawing.Point(562, 22);
+            this.buttonRemovePartner.Name = "buttonRemovePartner";
+            this.buttonRemovePartner.Size = new System.Drawing.Size(75, 23);
+            this.buttonRemovePartner.Text = "Remove";
+            this.buttonRemovePartner.Click += new System.EventHandler(this.buttonRemovePartner_Click);
+            // 
+            // listViewPartners
+            // 
+            this.listViewPartners.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.listViewPartners.Columns.Add("Name", 100);
+            this.listViewPartners.Columns.Add("Operator", 60);
+            this.listViewPartners.Columns.Add("Number", 70);
+            this.listViewPartners.Columns.Add("Item", 100);
+            this.listViewPartners.Columns.Add("Vendor", 100);
+            this.listViewPartners.FullRowSelect = true;
+            this.listViewPartners.Location = new System.Drawing.Point(6, 54);
+            this.listViewPartners.Name = "listViewPartners";
+            this.listViewPartners.Size = new System.Drawing.Size(440, 422);
+            this.listViewPartners.View = System.Windows.Forms.View.Details;
+            this.listViewPartners.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // listViewShares
+            // 
+            this.listViewShares.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.listViewShares.Columns.Add("Partner", 120);
+            this.listViewShares.Columns.Add("Items", 60);
+            this.listViewShares.Columns.Add("Total", 90);
+            this.listViewShares.FullRowSelect = true;
+            this.listViewShares.Location = new System.Drawing.Point(452, 54);
+            this.listViewShares.Name = "listViewShares";
+            this.listViewShares.Size = new System.Drawing.Size(288, 422);
+            this.listViewShares.View = System.Windows.Forms.View.Details;
+            this.listViewShares.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
             // frmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -370,6 +493,9 @@ namespace SWG_Merchant_Mail_Manager
             ((System.ComponentModel.ISupportInitialize)(this.numericMaxVisits)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericMinCredits)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericMaxCredits)).EndInit();
+            this.tabPagePartners.ResumeLayout(false);
+            this.tabPagePartners.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericNumber)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -405,5 +531,16 @@ namespace SWG_Merchant_Mail_Manager
         private System.Windows.Forms.NumericUpDown numericMaxCredits;
         private System.Windows.Forms.Button buttonFilterCustomers;
         private System.Windows.Forms.TextBox textBoxCustomers;
+        private System.Windows.Forms.TabPage tabPagePartners;
+        private System.Windows.Forms.Label labelPartner;
+        private System.Windows.Forms.TextBox textBoxPartnerName;
+        private System.Windows.Forms.ComboBox comboBoxOperator;
+        private System.Windows.Forms.NumericUpDown numericNumber;
+        private System.Windows.Forms.TextBox textBoxItem;
+        private System.Windows.Forms.TextBox textBoxVendor;
+        private System.Windows.Forms.Button buttonAddPartner;
+        private System.Windows.Forms.Button buttonRemovePartner;
+        private System.Windows.Forms.ListView listViewPartners;
+        private System.Windows.Forms.ListView listViewShares;
     }
 }

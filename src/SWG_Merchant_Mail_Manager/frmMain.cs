@@ -7,7 +7,7 @@ namespace SWG_Merchant_Mail_Manager
 {
     /// <summary>
     /// The main window: loads the mail folder named in settings.cfg into the sales and purchases
-    /// lists.
+    /// lists, and fills the report lists and the partners' shares from the sales list.
     /// </summary>
     public partial class frmMain : Form
     {
@@ -25,6 +25,9 @@ namespace SWG_Merchant_Mail_Manager
             listView5.Tag = new string[] { s, n, n };
             listView6.Tag = new string[] { d, n, n };
             listView7.Tag = new string[] { d, s, s, n, s };
+            listViewPartners.Tag = new string[] { s, s, s, s, s };
+            listViewShares.Tag = new string[] { s, n, n };
+            comboBoxOperator.SelectedIndex = 0;
         }
 
         private void frmMain_Load(object sender, EventArgs e)
@@ -63,6 +66,11 @@ namespace SWG_Merchant_Mail_Manager
             calcs.calcCusts(1);
             calcs.calcItems(2);
             calcs.calcDates(0);
+
+            listViewPartners.Items.Clear();
+            listViewShares.Items.Clear();
+            clsPartners partners = new clsPartners(listViewPartners, listView1, listViewShares);
+            partners.getPartners();
         }
 
         /// <summary>
@@ -124,6 +132,30 @@ namespace SWG_Merchant_Mail_Manager
             clsCustLists custs = new clsCustLists(listView1);
             textBoxCustomers.Text = custs.custFilter((int)numericMinVisits.Value, (int)numericMaxVisits.Value,
                 (int)numericMinCredits.Value, (int)numericMaxCredits.Value);
+        }
+
+        /// <summary>
+        /// Writes vendor_&lt;name&gt;.cfg beside the executable, which clsPartners reads.
+        /// </summary>
+        private void buttonAddPartner_Click(object sender, EventArgs e)
+        {
+            clsCFG cfg = new clsCFG("vendor_" + textBoxPartnerName.Text + ".cfg");
+            cfg.writeCfgValues("Name", textBoxPartnerName.Text);
+            cfg.writeCfgValues("Operator", comboBoxOperator.Text);
+            cfg.writeCfgValues("Number", numericNumber.Value.ToString());
+            cfg.writeCfgValues("Item", textBoxItem.Text);
+            cfg.writeCfgValues("Vendor", textBoxVendor.Text);
+            refreshLists();
+        }
+
+        private void buttonRemovePartner_Click(object sender, EventArgs e)
+        {
+            if (listViewPartners.SelectedItems.Count == 1)
+            {
+                clsPartners partners = new clsPartners(listViewPartners, listView1, listViewShares);
+                partners.remVendor(listViewPartners.SelectedItems[0].Text);
+                refreshLists();
+            }
         }
     }
 }
