@@ -1,5 +1,4 @@
-using System.Linq;
-using System.Windows.Forms;
+using System;
 using Xunit;
 
 namespace SWG_Merchant_Mail_Manager.Tests
@@ -23,21 +22,18 @@ namespace SWG_Merchant_Mail_Manager.Tests
                 mail.Write("f", "Some Other Subject", 1136214000, "Hello", "at Nowhere.");
 
                 mail.Load();
-                string[] sales = mail.Sales.Items.Cast<ListViewItem>().Select(MailFolder.Row).OrderBy(r => r).ToArray();
                 Assert.Equal(new[] {
                     "2006-01-01 12:00 PM|Alice Smith|a Chair|12000|Shop Droid|Theed",
-                    "2006-01-02 12:00 PM|Bob Jones|a Sofa Chair|900|Shop Droid|Mos Eisley",
-                    "2006-01-02 01:00 PM|Bob Jones|Blaster|5000|Bazaar|Coronet" }.OrderBy(r => r), sales);
-                string[] purchases = mail.Purchases.Items.Cast<ListViewItem>().Select(MailFolder.Row).OrderBy(r => r).ToArray();
+                    "2006-01-02 01:00 PM|Bob Jones|Blaster|5000|Bazaar|Coronet",
+                    "2006-01-02 12:00 PM|Bob Jones|a Sofa Chair|900|Shop Droid|Mos Eisley" }, MailFolder.Sorted(MailFolder.Rows(mail.Sales)));
                 Assert.Equal(new[] {
                     "2006-01-02 02:00 PM|Carol|Lamp|300|Bestine",
-                    "2006-01-02 03:00 PM|Dave|Rug|450|Mos Espa" }, purchases);
+                    "2006-01-02 03:00 PM|Dave|Rug|450|Mos Espa" }, MailFolder.Sorted(MailFolder.Rows(mail.Purchases)));
 
                 mail.FilterColumn.SelectedItem = "Buyer";
                 mail.FilterText.Text = "BOB";
                 mail.Load();
-                Assert.Equal(2, mail.Sales.Items.Count);
-                Assert.All(mail.Sales.Items.Cast<ListViewItem>(), i => Assert.Equal("Bob Jones", i.SubItems[1].Text));
+                Assert.Equal(new[] { "Bob Jones", "Bob Jones" }, Array.ConvertAll(MailFolder.Rows(mail.Sales), r => r.Split('|')[1]));
                 Assert.Equal(2, mail.Purchases.Items.Count);
             }
         }

@@ -28,7 +28,7 @@ namespace SWG_Merchant_Mail_Manager.Tests
             FilterText.Text = "Text to Filter";
         }
 
-        public static ListView NewList()
+        static ListView NewList()
         {
             ListView list = new ListView();
             list.View = View.Details;
@@ -56,7 +56,7 @@ namespace SWG_Merchant_Mail_Manager.Tests
             new clsPopMain(Sales, Purchases, FilterColumn, FilterText).popRows(Dir);
         }
 
-        public static string Row(ListViewItem item)
+        static string Row(ListViewItem item)
         {
             string[] cells = new string[item.SubItems.Count];
             for (int i = 0; i < cells.Length; i++)
@@ -71,12 +71,11 @@ namespace SWG_Merchant_Mail_Manager.Tests
             return Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), name);
         }
 
-        public frmMain Open()
+        public void Open()
         {
             File.WriteAllText(BesideExecutable("settings.cfg"), "MailDir=" + Dir + "\r\n");
             Window = new frmMain();
             Window.Show();
-            return Window;
         }
 
         /// <summary>Finds a control of the window and brings its tab to the front, so it can be clicked.</summary>
@@ -92,7 +91,19 @@ namespace SWG_Merchant_Mail_Manager.Tests
 
         public string[] Rows(string listName)
         {
-            return Find<ListView>(listName).Items.Cast<ListViewItem>().Select(Row).ToArray();
+            return Rows(Find<ListView>(listName));
+        }
+
+        public static string[] Rows(ListView list)
+        {
+            return list.Items.Cast<ListViewItem>().Select(Row).ToArray();
+        }
+
+        /// <summary>Rows in ordinal order, for lists filled in the order the files are listed.</summary>
+        public static string[] Sorted(string[] rows)
+        {
+            Array.Sort(rows, StringComparer.Ordinal);
+            return rows;
         }
 
         public void Dispose()

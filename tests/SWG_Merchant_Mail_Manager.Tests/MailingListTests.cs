@@ -9,9 +9,7 @@ namespace SWG_Merchant_Mail_Manager.Tests
         static string[] Names(MailFolder mail, string button)
         {
             mail.Find<Button>(button).PerformClick();
-            string[] names = mail.Find<TextBox>("textBoxCustomers").Text.Split(';');
-            Array.Sort(names, StringComparer.Ordinal);
-            return names;
+            return MailFolder.Sorted(mail.Find<TextBox>("textBoxCustomers").Text.Split(';'));
         }
 
         static void Range(MailFolder mail, int minVisits, int maxVisits, int minCredits, int maxCredits)

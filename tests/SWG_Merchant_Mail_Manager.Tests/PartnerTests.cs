@@ -13,12 +13,6 @@ namespace SWG_Merchant_Mail_Manager.Tests
                 "Name=" + name + "\r\nOperator=" + oprtr + "\r\nNumber=" + number + "\r\nItem=" + item + "\r\nVendor=" + vendor + "\r\n");
         }
 
-        static string[] Sorted(string[] rows)
-        {
-            Array.Sort(rows, StringComparer.Ordinal);
-            return rows;
-        }
-
         [Fact]
         public void SharesFollowTheFiltersAndOperatorsAndAddWritesAPartnerFile()
         {
@@ -35,7 +29,7 @@ namespace SWG_Merchant_Mail_Manager.Tests
                     WritePartner("Droid", "-", "1000", "all", "Droid");
                     WritePartner("DroidLamps", "+", "7", "Lamp", "Droid");
                     mail.Open();
-                    Assert.Equal(new[] { "All|3|5000", "Chairs|2|8500", "DroidLamps|1|3007", "Droid|2|14000" }, Sorted(mail.Rows("listViewShares")));
+                    Assert.Equal(new[] { "All|3|5000", "Chairs|2|8500", "DroidLamps|1|3007", "Droid|2|14000" }, MailFolder.Sorted(mail.Rows("listViewShares")));
                     Assert.Contains("Chairs|*|0.5|Chair|all", mail.Rows("listViewPartners"));
 
                     mail.Find<TextBox>("textBoxPartnerName").Text = "Quarter";

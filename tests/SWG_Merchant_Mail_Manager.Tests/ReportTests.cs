@@ -27,21 +27,15 @@ namespace SWG_Merchant_Mail_Manager.Tests
                 WriteSales(mail);
                 mail.Open();
                 Assert.Equal(new[] { "Customers:|2", "Items:|3", "Vendors:|2", "Days:|6", "Total Credits Earned:|83500" }, mail.Rows("listView2"));
-                Assert.Equal(new[] { "Bazaar|1|23500", "Shop Droid|6|60000" }, Sorted(mail.Rows("listView3")));
+                Assert.Equal(new[] { "Bazaar|1|23500", "Shop Droid|6|60000" }, MailFolder.Sorted(mail.Rows("listView3")));
                 // Days and credit stars are both capped at 5.
-                Assert.Equal(new[] { "Alice Smith|5|6|60000|***** *****", "Bob|1|1|23500|** *" }, Sorted(mail.Rows("listView4")));
-                Assert.Equal(new[] { "Blaster|1|23500", "a Chair|1|10000", "a Lamp|5|50000" }, Sorted(mail.Rows("listView5")));
+                Assert.Equal(new[] { "Alice Smith|5|6|60000|***** *****", "Bob|1|1|23500|** *" }, MailFolder.Sorted(mail.Rows("listView4")));
+                Assert.Equal(new[] { "Blaster|1|23500", "a Chair|1|10000", "a Lamp|5|50000" }, MailFolder.Sorted(mail.Rows("listView5")));
                 string[] days = mail.Rows("listView6");
                 Assert.Equal(6, days.Length);
                 Assert.Contains("Sunday, Jan 1 2006|2|33500", days);
                 Assert.Contains("Friday, Jan 6 2006|1|10000", days);
             }
-        }
-
-        static string[] Sorted(string[] rows)
-        {
-            Array.Sort(rows, StringComparer.Ordinal);
-            return rows;
         }
 
         static string[] ClickHeader(MailFolder mail, string listName, int column)
@@ -87,7 +81,7 @@ namespace SWG_Merchant_Mail_Manager.Tests
                     Console.SetOut(console);
                 }
                 string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-                Assert.Equal(new[] { "Alice Smith 6 60000 ***** *****", "Bob 1 23500 * **" }, Sorted(lines));
+                Assert.Equal(new[] { "Alice Smith 6 60000 ***** *****", "Bob 1 23500 * **" }, MailFolder.Sorted(lines));
             }
         }
     }
