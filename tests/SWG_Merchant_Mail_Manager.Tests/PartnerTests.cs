@@ -42,7 +42,7 @@ namespace SWG_Merchant_Mail_Manager.Tests
                 }
                 finally
                 {
-                    foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Application.ExecutablePath), "vendor_*.cfg"))
+                    foreach (string file in Directory.GetFiles(MailFolder.BesideExecutable(""), "vendor_*.cfg"))
                     {
                         File.Delete(file);
                     }
