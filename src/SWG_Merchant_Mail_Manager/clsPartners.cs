@@ -29,7 +29,7 @@ namespace SWG_Merchant_Mail_Manager
             if (dir.Exists)
             {
                 // Every matching file is read as a config. A missing key comes back as "none",
-                // which then acts as a literal filter value.
+                // which then acts as a literal filter value, or as 0 for the number.
                 FileInfo[] files = dir.GetFiles("vendor_*.*");
                 if (files.Length > 0)
                 {
@@ -103,13 +103,15 @@ namespace SWG_Merchant_Mail_Manager
                 }
             }
 
-            calcPartnersAdd(partner, items.ToString(), calcTotal(total, oprtr, Convert.ToDouble(number)).ToString());
+            double num;
+            double.TryParse(number, out num);
+            calcPartnersAdd(partner, items.ToString(), calcTotal(total, oprtr, num).ToString());
         }
 
         /// <summary>
         /// Applies the operator to the total. When the text holds several operator characters, the
-        /// last one checked wins (+ over - over / over *). No match gives 0. For example 12000 with
-        /// "/" and 4 gives 3000. Convert.ToInt32 rounds halves to even.
+        /// last one checked wins (+ over - over / over *). No match gives 0, and / skips a 0 number.
+        /// For example 12000 with "/" and 4 gives 3000. Convert.ToInt32 rounds halves to even.
         /// </summary>
         private int calcTotal(int total, string oprtr, double num)
         {
@@ -118,7 +120,7 @@ namespace SWG_Merchant_Mail_Manager
             {
                 retvalue = total*num;
             }
-            if (oprtr.IndexOf("/") != -1)
+            if ((oprtr.IndexOf("/") != -1) && (num != 0))
             {
                 retvalue = total / num;
             }

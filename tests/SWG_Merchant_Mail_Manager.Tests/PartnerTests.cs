@@ -28,8 +28,10 @@ namespace SWG_Merchant_Mail_Manager.Tests
                     WritePartner("Chairs", "*", "0.5", "Chair", "all");
                     WritePartner("Droid", "-", "1000", "all", "Droid");
                     WritePartner("DroidLamps", "+", "7", "Lamp", "Droid");
+                    WritePartner("Zero", "/", "0", "all", "all");
+                    File.WriteAllText(MailFolder.BesideExecutable("vendor_NoNumber.cfg"), "Name=NoNumber\r\nOperator=+\r\nItem=all\r\nVendor=all\r\n");
                     mail.Open();
-                    Assert.Equal(new[] { "All|3|5000", "Chairs|2|8500", "DroidLamps|1|3007", "Droid|2|14000" }, MailFolder.Sorted(mail.Rows("listViewShares")));
+                    Assert.Equal(new[] { "All|3|5000", "Chairs|2|8500", "DroidLamps|1|3007", "Droid|2|14000", "NoNumber|3|20000", "Zero|3|0" }, MailFolder.Sorted(mail.Rows("listViewShares")));
                     Assert.Contains("Chairs|*|0.5|Chair|all", mail.Rows("listViewPartners"));
 
                     mail.Find<TextBox>("textBoxPartnerName").Text = "Quarter";
