@@ -135,23 +135,23 @@ namespace SWG_Merchant_Mail_Manager
         /// </summary>
         private void parseMailV(string saledata, string timestring, string location)
         {
-            string person = "";
+            string vendor = "";
             string solditem = "";
-            string datestring = "";
+            string buyer = "";
             string price = "";
 
             // Check mail for vendor sale
             int index = saledata.IndexOf(@"has sold");
             if (index != -1)
             {
-                person = saledata.Substring(8, index - 9);
+                vendor = saledata.Substring(8, index - 9);
                 int buyindex = saledata.LastIndexOf(@" to ");
                 solditem = saledata.Substring(index + 9, buyindex - index - 9);
                 index = saledata.LastIndexOf(@" for ");
-                datestring = saledata.Substring(buyindex + 4, index - buyindex - 4);
+                buyer = saledata.Substring(buyindex + 4, index - buyindex - 4);
                 price = saledata.Substring(index + 5).Replace(" credits.", "");
 
-                addToListView(timestring, datestring, solditem, price, person, location);
+                addToListView(timestring, buyer, solditem, price, vendor, location);
             }
         }
 
@@ -161,9 +161,9 @@ namespace SWG_Merchant_Mail_Manager
         /// </summary>
         private void parseMailB(string saledata, string timestring, string location)
         {
-            string person = "Bazaar";
+            string vendor = "Bazaar";
             string solditem = "";
-            string datestring = "";
+            string buyer = "";
             string price = "";
 
             // Check mail for Bazaar sale
@@ -171,11 +171,11 @@ namespace SWG_Merchant_Mail_Manager
             if (index != -1)
             {
                 solditem = saledata.Substring(16, index - 17);
-                int buyindex = saledata.LastIndexOf(@" for ");
-                datestring = saledata.Substring(index + 17, buyindex - index - 17);
-                price = saledata.Substring(buyindex + 5).Replace(" credits", "");
+                int priceindex = saledata.LastIndexOf(@" for ");
+                buyer = saledata.Substring(index + 17, priceindex - index - 17);
+                price = saledata.Substring(priceindex + 5).Replace(" credits", "");
 
-                addToListView(timestring, datestring, solditem, price, person, location);
+                addToListView(timestring, buyer, solditem, price, vendor, location);
             }
         }
 
