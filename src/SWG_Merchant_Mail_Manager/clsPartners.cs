@@ -51,29 +51,29 @@ namespace SWG_Merchant_Mail_Manager
 
         /// <summary>
         /// "all" in vendor or item, in any case, turns that filter off. Other values are matched
-        /// case-sensitively as substrings of the location (4) or item (2) column.
+        /// case-sensitively as substrings of the vendor (4) or item (2) column.
         /// </summary>
-        private void calcPartner(string partner, string oprtr, string number, string item, string vendor, ListView m_lview1)
+        private void calcPartner(string partner, string oprtr, string number, string item, string vendor, ListView p_view1)
         {
             int total = 0;
             int items = 0;
-            for (int x = 0; x < m_lview1.Items.Count; x++)
+            for (int x = 0; x < p_view1.Items.Count; x++)
             {
                 if ((vendor.ToLower() == "all") && (item.ToLower() == "all"))
                 {
-                    ListViewItem myitem = m_lview1.Items[x];
+                    ListViewItem myitem = p_view1.Items[x];
                     if (myitem.SubItems.Count > 1)
                     {
                         int credits = Convert.ToInt32(myitem.SubItems[3].Text);
                         total = total + credits;
                         // In the unfiltered case items becomes the full row count, including rows
                         // the SubItems check skipped.
-                        items  = m_lview1.Items.Count;
+                        items  = p_view1.Items.Count;
                     }
                 }
                 else if ((vendor.ToLower() == "all") && (item.ToLower() != "all"))
                 {
-                    ListViewItem myitem = m_lview1.Items[x];
+                    ListViewItem myitem = p_view1.Items[x];
                     if (myitem.SubItems[2].Text.IndexOf(item) != -1)
                     {
                         int credits = Convert.ToInt32(myitem.SubItems[3].Text);
@@ -83,7 +83,7 @@ namespace SWG_Merchant_Mail_Manager
                 }
                 else if ((vendor.ToLower() != "all") && (item.ToLower() == "all"))
                 {
-                    ListViewItem myitem = m_lview1.Items[x];
+                    ListViewItem myitem = p_view1.Items[x];
                     if (myitem.SubItems[4].Text.IndexOf(vendor) != -1)
                     {
                         int credits = Convert.ToInt32(myitem.SubItems[3].Text);
@@ -93,7 +93,7 @@ namespace SWG_Merchant_Mail_Manager
                 }
                 else if ((vendor.ToLower() != "all") && (item.ToLower() != "all"))
                 {
-                    ListViewItem myitem = m_lview1.Items[x];
+                    ListViewItem myitem = p_view1.Items[x];
                     if ((myitem.SubItems[4].Text.IndexOf(vendor) != -1) && (myitem.SubItems[2].Text.IndexOf(item) != -1))
                     {
                         int credits = Convert.ToInt32(myitem.SubItems[3].Text);
