@@ -18,10 +18,10 @@ namespace SWG_Merchant_Mail_Manager
         {
             if (item.Length > 0)
             {
-                string[] foo = new string[2];
-                foo[0] = item;
-                foo[1] = num.ToString();
-                ListViewItem lvItem = new ListViewItem(foo);
+                string[] cells = new string[2];
+                cells[0] = item;
+                cells[1] = num.ToString();
+                ListViewItem lvItem = new ListViewItem(cells);
                 m_View.Items.Add(lvItem);
             }
         }
@@ -30,11 +30,11 @@ namespace SWG_Merchant_Mail_Manager
         {
             if (item.Length > 0)
             {
-                string[] foo = new string[3];
-                foo[0] = item;
-                foo[1] = num.ToString();
-                foo[2] = total.ToString();
-                ListViewItem lvItem = new ListViewItem(foo);
+                string[] cells = new string[3];
+                cells[0] = item;
+                cells[1] = num.ToString();
+                cells[2] = total.ToString();
+                ListViewItem lvItem = new ListViewItem(cells);
                 m_View.Items.Add(lvItem);
             }
         }
@@ -46,13 +46,13 @@ namespace SWG_Merchant_Mail_Manager
         {
             if (item.Length > 0)
             {
-                string[] foo = new string[5];
-                foo[0] = item;
-                foo[1] = num.ToString();
-                foo[2] = visits.ToString();
-                foo[3] = total.ToString();
-                foo[4] = rating;
-                ListViewItem lvItem = new ListViewItem(foo);
+                string[] cells = new string[5];
+                cells[0] = item;
+                cells[1] = num.ToString();
+                cells[2] = visits.ToString();
+                cells[3] = total.ToString();
+                cells[4] = rating;
+                ListViewItem lvItem = new ListViewItem(cells);
                 m_View.Items.Add(lvItem);
             }
         }
@@ -61,11 +61,11 @@ namespace SWG_Merchant_Mail_Manager
         {
             if (item.Length > 0)
             {
-                string[] foo = new string[3];
-                foo[0] = item;
-                foo[1] = num.ToString();
-                foo[2] = creds.ToString();
-                ListViewItem lvItem = new ListViewItem(foo);
+                string[] cells = new string[3];
+                cells[0] = item;
+                cells[1] = num.ToString();
+                cells[2] = creds.ToString();
+                ListViewItem lvItem = new ListViewItem(cells);
                 m_View.Items.Add(lvItem);
             }
         }
@@ -77,13 +77,13 @@ namespace SWG_Merchant_Mail_Manager
         {
             if (person.Length > 0)
             {
-                string[] foo = new string[5];
-                foo[0] = timestring;
-                foo[1] = person;
-                foo[2] = solditem;
-                foo[3] = price;
-                foo[4] = location;
-                ListViewItem lvItem = new ListViewItem(foo);
+                string[] cells = new string[5];
+                cells[0] = timestring;
+                cells[1] = person;
+                cells[2] = solditem;
+                cells[3] = price;
+                cells[4] = location;
+                ListViewItem lvItem = new ListViewItem(cells);
                 m_View.Items.Add(lvItem);
             }
         }

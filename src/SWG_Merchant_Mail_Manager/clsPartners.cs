@@ -139,11 +139,11 @@ namespace SWG_Merchant_Mail_Manager
         {
             if (partner.Length > 0)
             {
-                string[] foo = new string[3];
-                foo[0] = partner;
-                foo[1] = items;
-                foo[2] = total;
-                ListViewItem lvItem = new ListViewItem(foo);
+                string[] cells = new string[3];
+                cells[0] = partner;
+                cells[1] = items;
+                cells[2] = total;
+                ListViewItem lvItem = new ListViewItem(cells);
                 m_lview2.Items.Add(lvItem);
             }
         }
@@ -156,31 +156,31 @@ namespace SWG_Merchant_Mail_Manager
         {
             if (partner.Length > 0)
             {
-                string[] foo = new string[5];
-                foo[0] = partner;
+                string[] cells = new string[5];
+                cells[0] = partner;
                 if (oprtr.IndexOf("*") != -1)
                 {
-                    foo[1] = "*";
+                    cells[1] = "*";
                 }
                 else if (oprtr.IndexOf("/") != -1)
                 {
-                    foo[1] = "/";
+                    cells[1] = "/";
                 }
                 else if (oprtr.IndexOf("-") != -1)
                 {
-                    foo[1] = "-";
+                    cells[1] = "-";
                 }
                 else if (oprtr.IndexOf("+") != -1)
                 {
-                    foo[1] = "+";
+                    cells[1] = "+";
                 }
                 else {
-                    foo[1] = oprtr;
+                    cells[1] = oprtr;
                 }
-                foo[2] = number;
-                foo[3] = item;
-                foo[4] = vendor;
-                ListViewItem lvItem = new ListViewItem(foo);
+                cells[2] = number;
+                cells[3] = item;
+                cells[4] = vendor;
+                ListViewItem lvItem = new ListViewItem(cells);
                 m_lview.Items.Add(lvItem);
             }
         }

@@ -220,14 +220,14 @@ namespace SWG_Merchant_Mail_Manager
                     && (filt.checkFilter(location, "Location") == 0))))))
                 {
 
-                    string[] foo = new string[6];
-                    foo[0] = timestring;
-                    foo[1] = person;
-                    foo[2] = solditem;
-                    foo[3] = price;
-                    foo[4] = vendorinfo;
-                    foo[5] = location;
-                    ListViewItem lvItem = new ListViewItem(foo);
+                    string[] cells = new string[6];
+                    cells[0] = timestring;
+                    cells[1] = person;
+                    cells[2] = solditem;
+                    cells[3] = price;
+                    cells[4] = vendorinfo;
+                    cells[5] = location;
+                    ListViewItem lvItem = new ListViewItem(cells);
                     m_lview1.Items.Add(lvItem);
                 }
             }

@@ -65,24 +65,24 @@ namespace Sorter
 
         private void addToListView(DataView view, int row, ListView p_lView, int count, string[] cols, string dFormat)
         {
-            string[] foo = new string[count];
+            string[] cells = new string[count];
 
-            for (int i = 0; i < foo.Length; i++)
+            for (int i = 0; i < cells.Length; i++)
             {
                 if (cols[i] == "System.DateTime")
                 {
                     // Date columns are written back in dFormat, so the text shown may differ from
                     // what was there before sorting.
                     DateTime test = Convert.ToDateTime(view[row][i]);
-                    foo[i] = test.ToString(dFormat);
+                    cells[i] = test.ToString(dFormat);
                 }
                 else
                 {
-                    foo[i] = view[row][i].ToString();
+                    cells[i] = view[row][i].ToString();
                 }
             }
 
-            ListViewItem lvItem = new ListViewItem(foo);
+            ListViewItem lvItem = new ListViewItem(cells);
             p_lView.Items.Add(lvItem);
         }
 
