@@ -82,7 +82,6 @@ namespace ConfigReader
         /// </summary>
         public int replaceVal(string key, string val)
         {
-            string replacemsg = "";
             StreamReader myfile = new StreamReader(m_appPath + "\\" + m_cfgFile);
             string output = myfile.ReadToEnd().Replace("\n","");
             string[] contents = output.Split('\r');
@@ -95,8 +94,7 @@ namespace ConfigReader
             {
                 if (contents[i].IndexOf(key) != -1)
                 {
-                    replacemsg = contents[i].Substring(0, contents[i].IndexOf("=") + 1) + val;
-                    myfilew.WriteLine(replacemsg);
+                    myfilew.WriteLine(contents[i].Substring(0, contents[i].IndexOf("=") + 1) + val);
                 }
                 else
                 {

@@ -57,8 +57,7 @@ namespace SWG_Merchant_Mail_Manager
                    }
                }
            }
-           object[] strArr = arr.ToArray();
-           return strArr;
+           return arr.ToArray();
 
         }
 
@@ -68,12 +67,10 @@ namespace SWG_Merchant_Mail_Manager
         /// </summary>
         public void baseUniques(int col, string text)
         {
-            int uniquecount = 0;
             object[] array = buildArray(col);
 
-            uniquecount = array.Length;
             clsLV2 write = new clsLV2(m_ViewBasics);
-            write.addToLV2(text, uniquecount);
+            write.addToLV2(text, array.Length);
         }
 
         /// <summary>
@@ -291,7 +288,6 @@ namespace SWG_Merchant_Mail_Manager
         /// </summary>
         private int dateStars(string cust)
         {
-            int days = 0;
             ArrayList arr = new ArrayList();
             for (int j = 0; j < m_View.Items.Count; j++)
             {
@@ -305,8 +301,7 @@ namespace SWG_Merchant_Mail_Manager
                     }
                 }
             }
-            days = arr.Count;
-            return days;
+            return arr.Count;
         }
     }
 }

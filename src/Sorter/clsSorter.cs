@@ -29,7 +29,7 @@ namespace Sorter
                 if (cols.Length == p_lView.Columns.Count)
                 {
                     // Get Header Text
-                    string headerstr = p_lView.Columns[i].Text.ToString();
+                    string headerstr = p_lView.Columns[i].Text;
                     table.Columns.Add(headerstr, System.Type.GetType(cols[i]));
                 }
             }
@@ -73,8 +73,7 @@ namespace Sorter
                 {
                     // Date columns are written back in dFormat, so the text shown may differ from
                     // what was there before sorting.
-                    DateTime test = Convert.ToDateTime(view[row][i]);
-                    cells[i] = test.ToString(dFormat);
+                    cells[i] = Convert.ToDateTime(view[row][i]).ToString(dFormat);
                 }
                 else
                 {
